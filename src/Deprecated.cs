@@ -125,4 +125,37 @@ input)
             }
         }
     }
+
+    public enum ErrorCode
+    {
+        [Google.Protobuf.Reflection.OriginalName("Error")] Error = 0,
+        [Google.Protobuf.Reflection.OriginalName("OK")] Ok = 1,
+        [Google.Protobuf.Reflection.OriginalName("LoginFailure")] LoginFailure = 2,
+        [Google.Protobuf.Reflection.OriginalName("RegExistUserName")] RegExistUserName = 3,
+        [Google.Protobuf.Reflection.OriginalName("RegInputEmptyOrNull")] RegInputEmptyOrNull = 4,
+        [Google.Protobuf.Reflection.OriginalName("NoGamePlayerData")] NoGamePlayerData = 5,
+        [Google.Protobuf.Reflection.OriginalName("NoHeroInfo")] NoHeroInfo = 6,
+        [Google.Protobuf.Reflection.OriginalName("NOFoundServerID")] NofoundServerId = 7,
+        [Google.Protobuf.Reflection.OriginalName("NOFreeBattleServer")] NofreeBattleServer = 8,
+        [Google.Protobuf.Reflection.OriginalName("PlayerIsInBattle")] PlayerIsInBattle = 9,
+        [Google.Protobuf.Reflection.OriginalName("BattleServerHasDisconnect")] BattleServerHasDisconnect = 10,
+        [Google.Protobuf.Reflection.OriginalName("NOFoundUserOnBattleServer")] NofoundUserOnBattleServer = 11,
+        [Google.Protobuf.Reflection.OriginalName("NOFoundUserBattleServer")] NofoundUserBattleServer = 12,
+        [Google.Protobuf.Reflection.OriginalName("NOFoundItem")] NofoundItem = 13,
+        [Google.Protobuf.Reflection.OriginalName("NOEnoughItem")] NoenoughItem = 14,
+        [Google.Protobuf.Reflection.OriginalName("IsWearOnHero")] IsWearOnHero = 15,
+        [Google.Protobuf.Reflection.OriginalName("NoEnoughtGold")] NoEnoughtGold = 16,
+        [Google.Protobuf.Reflection.OriginalName("NoFreeGateServer")] NoFreeGateServer = 17,
+        [Google.Protobuf.Reflection.OriginalName("NameOrPwdLeghtIncorrect")] NameOrPwdLeghtIncorrect = 18,
+        [Google.Protobuf.Reflection.OriginalName("NeedHeroLevel")] NeedHeroLevel = 19,
+        [Google.Protobuf.Reflection.OriginalName("NoItemsShop")] NoItemsShop = 20,
+        [Google.Protobuf.Reflection.OriginalName("NoFoundItemInShop")] NoFoundItemInShop = 21,
+        [Google.Protobuf.Reflection.OriginalName("NoEnoughtCoin")] NoEnoughtCoin = 22,
+        [Google.Protobuf.Reflection.OriginalName("PackageSizeLimit")] PackageSizeLimit = 23,
+        [Google.Protobuf.Reflection.OriginalName("PlayerLevelLimit")] PlayerLevelLimit = 24,
+        [Google.Protobuf.Reflection.OriginalName("RefreshTimeLimit")] RefreshTimeLimit = 25,
+        [Google.Protobuf.Reflection.OriginalName("NeedItemQuality")] NeedItemQuality = 26,
+        [Google.Protobuf.Reflection.OriginalName("NoPropertyToRefresh")] NoPropertyToRefresh = 27,
+        [Google.Protobuf.Reflection.OriginalName("MagicNoActicted")] MagicNoActicted = 28,
+    }
 }

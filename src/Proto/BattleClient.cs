@@ -8,6 +8,800 @@ using scg = global::System.Collections.Generic;
 namespace Proto {
 
 #region Messages
+public sealed class C2B_JoinBattle : pb::IMessage<C2B_JoinBattle> {
+  private static readonly pb::MessageParser<C2B_JoinBattle> _parser = new pb::MessageParser<C2B_JoinBattle>(() => new C2B_JoinBattle());
+  public static pb::MessageParser<C2B_JoinBattle> Parser { get { return _parser; } }
+
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Proto.BattleServerReflection.Descriptor.MessageTypes[0]; }
+  }
+
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  public C2B_JoinBattle() {
+  }
+
+  public C2B_JoinBattle(C2B_JoinBattle other) : this() {
+    mapID_ = other.mapID_;
+    session_ = other.session_;
+    accountUuid_ = other.accountUuid_;
+    version_ = other.version_;
+  }
+
+  public C2B_JoinBattle Clone() {
+    return new C2B_JoinBattle(this);
+  }
+
+  /// <summary>Field number for the "MapID" field.</summary>
+  public const int MapIDFieldNumber = 1;
+  private int mapID_;
+  public int MapID {
+    get { return mapID_; }
+    set {
+      mapID_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "Session" field.</summary>
+  public const int SessionFieldNumber = 2;
+  private string session_ = "";
+  public string Session {
+    get { return session_; }
+    set {
+      session_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "AccountUuid" field.</summary>
+  public const int AccountUuidFieldNumber = 3;
+  private string accountUuid_ = "";
+  public string AccountUuid {
+    get { return accountUuid_; }
+    set {
+      accountUuid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "Version" field.</summary>
+  public const int VersionFieldNumber = 4;
+  private int version_;
+  public int Version {
+    get { return version_; }
+    set {
+      version_ = value;
+    }
+  }
+
+  public override bool Equals(object other) {
+    return Equals(other as C2B_JoinBattle);
+  }
+
+  public bool Equals(C2B_JoinBattle other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (MapID != other.MapID) return false;
+    if (Session != other.Session) return false;
+    if (AccountUuid != other.AccountUuid) return false;
+    if (Version != other.Version) return false;
+    return true;
+  }
+
+  public override int GetHashCode() {
+    int hash = 1;
+    if (MapID != 0) hash ^= MapID.GetHashCode();
+    if (Session.Length != 0) hash ^= Session.GetHashCode();
+    if (AccountUuid.Length != 0) hash ^= AccountUuid.GetHashCode();
+    if (Version != 0) hash ^= Version.GetHashCode();
+    return hash;
+  }
+
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (MapID != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(MapID);
+    }
+    if (Session.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(Session);
+    }
+    if (AccountUuid.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(AccountUuid);
+    }
+    if (Version != 0) {
+      output.WriteRawTag(32);
+      output.WriteInt32(Version);
+    }
+  }
+
+  public int CalculateSize() {
+    int size = 0;
+    if (MapID != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(MapID);
+    }
+    if (Session.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Session);
+    }
+    if (AccountUuid.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(AccountUuid);
+    }
+    if (Version != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Version);
+    }
+    return size;
+  }
+
+  public void MergeFrom(C2B_JoinBattle other) {
+    if (other == null) {
+      return;
+    }
+    if (other.MapID != 0) {
+      MapID = other.MapID;
+    }
+    if (other.Session.Length != 0) {
+      Session = other.Session;
+    }
+    if (other.AccountUuid.Length != 0) {
+      AccountUuid = other.AccountUuid;
+    }
+    if (other.Version != 0) {
+      Version = other.Version;
+    }
+  }
+
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 8: {
+          MapID = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          Session = input.ReadString();
+          break;
+        }
+        case 26: {
+          AccountUuid = input.ReadString();
+          break;
+        }
+        case 32: {
+          Version = input.ReadInt32();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class B2C_JoinBattle : pb::IMessage<B2C_JoinBattle> {
+  private static readonly pb::MessageParser<B2C_JoinBattle> _parser = new pb::MessageParser<B2C_JoinBattle>(() => new B2C_JoinBattle());
+  public static pb::MessageParser<B2C_JoinBattle> Parser { get { return _parser; } }
+
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Proto.BattleServerReflection.Descriptor.MessageTypes[1]; }
+  }
+
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  public B2C_JoinBattle() {
+  }
+
+  public B2C_JoinBattle(B2C_JoinBattle other) : this() {
+    code_ = other.code_;
+  }
+
+  public B2C_JoinBattle Clone() {
+    return new B2C_JoinBattle(this);
+  }
+
+  /// <summary>Field number for the "Code" field.</summary>
+  public const int CodeFieldNumber = 1;
+  private global::Proto.ErrorCode code_ = global::Proto.ErrorCode.Error;
+  public global::Proto.ErrorCode Code {
+    get { return code_; }
+    set {
+      code_ = value;
+    }
+  }
+
+  public override bool Equals(object other) {
+    return Equals(other as B2C_JoinBattle);
+  }
+
+  public bool Equals(B2C_JoinBattle other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Code != other.Code) return false;
+    return true;
+  }
+
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Code != global::Proto.ErrorCode.Error) hash ^= Code.GetHashCode();
+    return hash;
+  }
+
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (Code != global::Proto.ErrorCode.Error) {
+      output.WriteRawTag(8);
+      output.WriteEnum((int) Code);
+    }
+  }
+
+  public int CalculateSize() {
+    int size = 0;
+    if (Code != global::Proto.ErrorCode.Error) {
+      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Code);
+    }
+    return size;
+  }
+
+  public void MergeFrom(B2C_JoinBattle other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Code != global::Proto.ErrorCode.Error) {
+      Code = other.Code;
+    }
+  }
+
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 8: {
+          Code = (global::Proto.ErrorCode) input.ReadEnum();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class C2B_ExitBattle : pb::IMessage<C2B_ExitBattle> {
+  private static readonly pb::MessageParser<C2B_ExitBattle> _parser = new pb::MessageParser<C2B_ExitBattle>(() => new C2B_ExitBattle());
+  public static pb::MessageParser<C2B_ExitBattle> Parser { get { return _parser; } }
+
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Proto.BattleServerReflection.Descriptor.MessageTypes[2]; }
+  }
+
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  public C2B_ExitBattle() {
+  }
+
+  public C2B_ExitBattle(C2B_ExitBattle other) : this() {
+    accountUuid_ = other.accountUuid_;
+  }
+
+  public C2B_ExitBattle Clone() {
+    return new C2B_ExitBattle(this);
+  }
+
+  /// <summary>Field number for the "AccountUuid" field.</summary>
+  public const int AccountUuidFieldNumber = 1;
+  private string accountUuid_ = "";
+  public string AccountUuid {
+    get { return accountUuid_; }
+    set {
+      accountUuid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  public override bool Equals(object other) {
+    return Equals(other as C2B_ExitBattle);
+  }
+
+  public bool Equals(C2B_ExitBattle other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (AccountUuid != other.AccountUuid) return false;
+    return true;
+  }
+
+  public override int GetHashCode() {
+    int hash = 1;
+    if (AccountUuid.Length != 0) hash ^= AccountUuid.GetHashCode();
+    return hash;
+  }
+
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (AccountUuid.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(AccountUuid);
+    }
+  }
+
+  public int CalculateSize() {
+    int size = 0;
+    if (AccountUuid.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(AccountUuid);
+    }
+    return size;
+  }
+
+  public void MergeFrom(C2B_ExitBattle other) {
+    if (other == null) {
+      return;
+    }
+    if (other.AccountUuid.Length != 0) {
+      AccountUuid = other.AccountUuid;
+    }
+  }
+
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          AccountUuid = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class B2C_ExitBattle : pb::IMessage<B2C_ExitBattle> {
+  private static readonly pb::MessageParser<B2C_ExitBattle> _parser = new pb::MessageParser<B2C_ExitBattle>(() => new B2C_ExitBattle());
+  public static pb::MessageParser<B2C_ExitBattle> Parser { get { return _parser; } }
+
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Proto.BattleServerReflection.Descriptor.MessageTypes[3]; }
+  }
+
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  public B2C_ExitBattle() {
+  }
+
+  public B2C_ExitBattle(B2C_ExitBattle other) : this() {
+    code_ = other.code_;
+  }
+
+  public B2C_ExitBattle Clone() {
+    return new B2C_ExitBattle(this);
+  }
+
+  /// <summary>Field number for the "Code" field.</summary>
+  public const int CodeFieldNumber = 1;
+  private global::Proto.ErrorCode code_ = global::Proto.ErrorCode.Error;
+  public global::Proto.ErrorCode Code {
+    get { return code_; }
+    set {
+      code_ = value;
+    }
+  }
+
+  public override bool Equals(object other) {
+    return Equals(other as B2C_ExitBattle);
+  }
+
+  public bool Equals(B2C_ExitBattle other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Code != other.Code) return false;
+    return true;
+  }
+
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Code != global::Proto.ErrorCode.Error) hash ^= Code.GetHashCode();
+    return hash;
+  }
+
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (Code != global::Proto.ErrorCode.Error) {
+      output.WriteRawTag(8);
+      output.WriteEnum((int) Code);
+    }
+  }
+
+  public int CalculateSize() {
+    int size = 0;
+    if (Code != global::Proto.ErrorCode.Error) {
+      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Code);
+    }
+    return size;
+  }
+
+  public void MergeFrom(B2C_ExitBattle other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Code != global::Proto.ErrorCode.Error) {
+      Code = other.Code;
+    }
+  }
+
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 8: {
+          Code = (global::Proto.ErrorCode) input.ReadEnum();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class C2B_ViewPlayerHero : pb::IMessage<C2B_ViewPlayerHero> {
+  private static readonly pb::MessageParser<C2B_ViewPlayerHero> _parser = new pb::MessageParser<C2B_ViewPlayerHero>(() => new C2B_ViewPlayerHero());
+  public static pb::MessageParser<C2B_ViewPlayerHero> Parser { get { return _parser; } }
+
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Proto.BattleServerReflection.Descriptor.MessageTypes[4]; }
+  }
+
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  public C2B_ViewPlayerHero() {
+  }
+
+  public C2B_ViewPlayerHero(C2B_ViewPlayerHero other) : this() {
+    accountUuid_ = other.accountUuid_;
+  }
+
+  public C2B_ViewPlayerHero Clone() {
+    return new C2B_ViewPlayerHero(this);
+  }
+
+  /// <summary>Field number for the "AccountUuid" field.</summary>
+  public const int AccountUuidFieldNumber = 1;
+  private string accountUuid_ = "";
+  public string AccountUuid {
+    get { return accountUuid_; }
+    set {
+      accountUuid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  public override bool Equals(object other) {
+    return Equals(other as C2B_ViewPlayerHero);
+  }
+
+  public bool Equals(C2B_ViewPlayerHero other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (AccountUuid != other.AccountUuid) return false;
+    return true;
+  }
+
+  public override int GetHashCode() {
+    int hash = 1;
+    if (AccountUuid.Length != 0) hash ^= AccountUuid.GetHashCode();
+    return hash;
+  }
+
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (AccountUuid.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(AccountUuid);
+    }
+  }
+
+  public int CalculateSize() {
+    int size = 0;
+    if (AccountUuid.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(AccountUuid);
+    }
+    return size;
+  }
+
+  public void MergeFrom(C2B_ViewPlayerHero other) {
+    if (other == null) {
+      return;
+    }
+    if (other.AccountUuid.Length != 0) {
+      AccountUuid = other.AccountUuid;
+    }
+  }
+
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          AccountUuid = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class B2C_ViewPlayerHero : pb::IMessage<B2C_ViewPlayerHero> {
+  private static readonly pb::MessageParser<B2C_ViewPlayerHero> _parser = new pb::MessageParser<B2C_ViewPlayerHero>(() => new B2C_ViewPlayerHero());
+  public static pb::MessageParser<B2C_ViewPlayerHero> Parser { get { return _parser; } }
+
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Proto.BattleServerReflection.Descriptor.MessageTypes[5]; }
+  }
+
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  public B2C_ViewPlayerHero() {
+  }
+
+  public B2C_ViewPlayerHero(B2C_ViewPlayerHero other) : this() {
+    code_ = other.code_;
+    name_ = other.name_;
+    level_ = other.level_;
+    heroID_ = other.heroID_;
+    waerEquips_ = other.waerEquips_.Clone();
+    magics_ = other.magics_.Clone();
+  }
+
+  public B2C_ViewPlayerHero Clone() {
+    return new B2C_ViewPlayerHero(this);
+  }
+
+  /// <summary>Field number for the "Code" field.</summary>
+  public const int CodeFieldNumber = 1;
+  private global::Proto.ErrorCode code_ = global::Proto.ErrorCode.Error;
+  public global::Proto.ErrorCode Code {
+    get { return code_; }
+    set {
+      code_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "Name" field.</summary>
+  public const int NameFieldNumber = 2;
+  private string name_ = "";
+  public string Name {
+    get { return name_; }
+    set {
+      name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "Level" field.</summary>
+  public const int LevelFieldNumber = 3;
+  private int level_;
+  public int Level {
+    get { return level_; }
+    set {
+      level_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "HeroID" field.</summary>
+  public const int HeroIDFieldNumber = 4;
+  private int heroID_;
+  public int HeroID {
+    get { return heroID_; }
+    set {
+      heroID_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "WaerEquips" field.</summary>
+  public const int WaerEquipsFieldNumber = 5;
+  private static readonly pb::FieldCodec<global::Proto.PlayerItem> _repeated_waerEquips_codec
+      = pb::FieldCodec.ForMessage(42, global::Proto.PlayerItem.Parser);
+  private readonly pbc::RepeatedField<global::Proto.PlayerItem> waerEquips_ = new pbc::RepeatedField<global::Proto.PlayerItem>();
+  public pbc::RepeatedField<global::Proto.PlayerItem> WaerEquips {
+    get { return waerEquips_; }
+  }
+
+  /// <summary>Field number for the "Magics" field.</summary>
+  public const int MagicsFieldNumber = 6;
+  private static readonly pb::FieldCodec<global::Proto.HeroMagic> _repeated_magics_codec
+      = pb::FieldCodec.ForMessage(50, global::Proto.HeroMagic.Parser);
+  private readonly pbc::RepeatedField<global::Proto.HeroMagic> magics_ = new pbc::RepeatedField<global::Proto.HeroMagic>();
+  public pbc::RepeatedField<global::Proto.HeroMagic> Magics {
+    get { return magics_; }
+  }
+
+  public override bool Equals(object other) {
+    return Equals(other as B2C_ViewPlayerHero);
+  }
+
+  public bool Equals(B2C_ViewPlayerHero other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Code != other.Code) return false;
+    if (Name != other.Name) return false;
+    if (Level != other.Level) return false;
+    if (HeroID != other.HeroID) return false;
+    if(!waerEquips_.Equals(other.waerEquips_)) return false;
+    if(!magics_.Equals(other.magics_)) return false;
+    return true;
+  }
+
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Code != global::Proto.ErrorCode.Error) hash ^= Code.GetHashCode();
+    if (Name.Length != 0) hash ^= Name.GetHashCode();
+    if (Level != 0) hash ^= Level.GetHashCode();
+    if (HeroID != 0) hash ^= HeroID.GetHashCode();
+    hash ^= waerEquips_.GetHashCode();
+    hash ^= magics_.GetHashCode();
+    return hash;
+  }
+
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (Code != global::Proto.ErrorCode.Error) {
+      output.WriteRawTag(8);
+      output.WriteEnum((int) Code);
+    }
+    if (Name.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(Name);
+    }
+    if (Level != 0) {
+      output.WriteRawTag(24);
+      output.WriteInt32(Level);
+    }
+    if (HeroID != 0) {
+      output.WriteRawTag(32);
+      output.WriteInt32(HeroID);
+    }
+    waerEquips_.WriteTo(output, _repeated_waerEquips_codec);
+    magics_.WriteTo(output, _repeated_magics_codec);
+  }
+
+  public int CalculateSize() {
+    int size = 0;
+    if (Code != global::Proto.ErrorCode.Error) {
+      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Code);
+    }
+    if (Name.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+    }
+    if (Level != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Level);
+    }
+    if (HeroID != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(HeroID);
+    }
+    size += waerEquips_.CalculateSize(_repeated_waerEquips_codec);
+    size += magics_.CalculateSize(_repeated_magics_codec);
+    return size;
+  }
+
+  public void MergeFrom(B2C_ViewPlayerHero other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Code != global::Proto.ErrorCode.Error) {
+      Code = other.Code;
+    }
+    if (other.Name.Length != 0) {
+      Name = other.Name;
+    }
+    if (other.Level != 0) {
+      Level = other.Level;
+    }
+    if (other.HeroID != 0) {
+      HeroID = other.HeroID;
+    }
+    waerEquips_.Add(other.waerEquips_);
+    magics_.Add(other.magics_);
+  }
+
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 8: {
+          Code = (global::Proto.ErrorCode) input.ReadEnum();
+          break;
+        }
+        case 18: {
+          Name = input.ReadString();
+          break;
+        }
+        case 24: {
+          Level = input.ReadInt32();
+          break;
+        }
+        case 32: {
+          HeroID = input.ReadInt32();
+          break;
+        }
+        case 42: {
+          waerEquips_.AddEntriesFrom(input, _repeated_waerEquips_codec);
+          break;
+        }
+        case 50: {
+          magics_.AddEntriesFrom(input, _repeated_magics_codec);
+          break;
+        }
+      }
+    }
+  }
+
+}
+
 /// <summary>
 ///*采集物
 /// </summary>
@@ -856,6 +1650,105 @@ public sealed class Action_UseItem : pb::IMessage<Action_UseItem> {
           break;
         case 8: {
           ItemId = input.ReadInt32();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class Action_LookRotation : pb::IMessage<Action_LookRotation> {
+  private static readonly pb::MessageParser<Action_LookRotation> _parser = new pb::MessageParser<Action_LookRotation>(() => new Action_LookRotation());
+  public static pb::MessageParser<Action_LookRotation> Parser { get { return _parser; } }
+
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Proto.BattleServerReflection.Descriptor.MessageTypes[13]; }
+  }
+
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  public Action_LookRotation() {
+  }
+
+  public Action_LookRotation(Action_LookRotation other) : this() {
+    lookRotationY_ = other.lookRotationY_;
+  }
+
+  public Action_LookRotation Clone() {
+    return new Action_LookRotation(this);
+  }
+
+  /// <summary>Field number for the "LookRotationY" field.</summary>
+  public const int LookRotationYFieldNumber = 1;
+  private float lookRotationY_;
+  public float LookRotationY {
+    get { return lookRotationY_; }
+    set {
+      lookRotationY_ = value;
+    }
+  }
+
+  public override bool Equals(object other) {
+    return Equals(other as Action_LookRotation);
+  }
+
+  public bool Equals(Action_LookRotation other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (LookRotationY != other.LookRotationY) return false;
+    return true;
+  }
+
+  public override int GetHashCode() {
+    int hash = 1;
+    if (LookRotationY != 0F) hash ^= LookRotationY.GetHashCode();
+    return hash;
+  }
+
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (LookRotationY != 0F) {
+      output.WriteRawTag(13);
+      output.WriteFloat(LookRotationY);
+    }
+  }
+
+  public int CalculateSize() {
+    int size = 0;
+    if (LookRotationY != 0F) {
+      size += 1 + 4;
+    }
+    return size;
+  }
+
+  public void MergeFrom(Action_LookRotation other) {
+    if (other == null) {
+      return;
+    }
+    if (other.LookRotationY != 0F) {
+      LookRotationY = other.LookRotationY;
+    }
+  }
+
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 13: {
+          LookRotationY = input.ReadFloat();
           break;
         }
       }

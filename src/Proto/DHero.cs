@@ -8,7 +8,716 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Proto {
+  #region Enums
+  public enum MagicType {
+    [pbr::OriginalName("MT_Normal")] MtNormal = 0,
+    [pbr::OriginalName("MT_Normal_Append")] MtNormalAppend = 1,
+    [pbr::OriginalName("MT_Magic")] MtMagic = 2,
+  }
+
+  public enum ReleaserModeType {
+    [pbr::OriginalName("RMT_NONE")] RmtNone = 0,
+    [pbr::OriginalName("RMT_Magic")] RmtMagic = 1,
+    [pbr::OriginalName("RMT_NormalAttack")] RmtNormalAttack = 2,
+    [pbr::OriginalName("RMT_Buff")] RmtBuff = 4,
+  }
+
+  #endregion
+
   #region Messages
+
+  public sealed class Vector3 : pb::IMessage<Vector3> {
+    private static readonly pb::MessageParser<Vector3> _parser = new pb::MessageParser<Vector3>(() => new Vector3());
+    public static pb::MessageParser<Vector3> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Proto.DataReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public Vector3() {
+    }
+
+    public Vector3(Vector3 other) : this() {
+      x_ = other.x_;
+      y_ = other.y_;
+      z_ = other.z_;
+    }
+
+    public Vector3 Clone() {
+      return new Vector3(this);
+    }
+
+    /// <summary>Field number for the "x" field.</summary>
+    public const int XFieldNumber = 1;
+    private float x_;
+    public float X {
+      get { return x_; }
+      set {
+        x_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "y" field.</summary>
+    public const int YFieldNumber = 2;
+    private float y_;
+    public float Y {
+      get { return y_; }
+      set {
+        y_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "z" field.</summary>
+    public const int ZFieldNumber = 3;
+    private float z_;
+    public float Z {
+      get { return z_; }
+      set {
+        z_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as Vector3);
+    }
+
+    public bool Equals(Vector3 other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (X != other.X) return false;
+      if (Y != other.Y) return false;
+      if (Z != other.Z) return false;
+      return true;
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (X != 0F) hash ^= X.GetHashCode();
+      if (Y != 0F) hash ^= Y.GetHashCode();
+      if (Z != 0F) hash ^= Z.GetHashCode();
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (X != 0F) {
+        output.WriteRawTag(13);
+        output.WriteFloat(X);
+      }
+      if (Y != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Y);
+      }
+      if (Z != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(Z);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (X != 0F) {
+        size += 1 + 4;
+      }
+      if (Y != 0F) {
+        size += 1 + 4;
+      }
+      if (Z != 0F) {
+        size += 1 + 4;
+      }
+      return size;
+    }
+
+    public void MergeFrom(Vector3 other) {
+      if (other == null) {
+        return;
+      }
+      if (other.X != 0F) {
+        X = other.X;
+      }
+      if (other.Y != 0F) {
+        Y = other.Y;
+      }
+      if (other.Z != 0F) {
+        Z = other.Z;
+      }
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 13: {
+            X = input.ReadFloat();
+            break;
+          }
+          case 21: {
+            Y = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            Z = input.ReadFloat();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GameServerInfo : pb::IMessage<GameServerInfo> {
+    private static readonly pb::MessageParser<GameServerInfo> _parser = new pb::MessageParser<GameServerInfo>(() => new GameServerInfo());
+    public static pb::MessageParser<GameServerInfo> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Proto.DataReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public GameServerInfo() {
+    }
+
+    public GameServerInfo(GameServerInfo other) : this() {
+      host_ = other.host_;
+      port_ = other.port_;
+      serverId_ = other.serverId_;
+      maxPlayerCount_ = other.maxPlayerCount_;
+      currentPlayerCount_ = other.currentPlayerCount_;
+      servicesHost_ = other.servicesHost_;
+      servicesPort_ = other.servicesPort_;
+    }
+
+    public GameServerInfo Clone() {
+      return new GameServerInfo(this);
+    }
+
+    /// <summary>Field number for the "host" field.</summary>
+    public const int HostFieldNumber = 2;
+    private string host_ = "";
+    public string Host {
+      get { return host_; }
+      set {
+        host_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "port" field.</summary>
+    public const int PortFieldNumber = 3;
+    private int port_;
+    public int Port {
+      get { return port_; }
+      set {
+        port_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "server_id" field.</summary>
+    public const int ServerIdFieldNumber = 4;
+    private int serverId_;
+    public int ServerId {
+      get { return serverId_; }
+      set {
+        serverId_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "max_player_Count" field.</summary>
+    public const int MaxPlayerCountFieldNumber = 5;
+    private int maxPlayerCount_;
+    public int MaxPlayerCount {
+      get { return maxPlayerCount_; }
+      set {
+        maxPlayerCount_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "current_player_count" field.</summary>
+    public const int CurrentPlayerCountFieldNumber = 6;
+    private int currentPlayerCount_;
+    public int CurrentPlayerCount {
+      get { return currentPlayerCount_; }
+      set {
+        currentPlayerCount_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "services_host" field.</summary>
+    public const int ServicesHostFieldNumber = 7;
+    private string servicesHost_ = "";
+    public string ServicesHost {
+      get { return servicesHost_; }
+      set {
+        servicesHost_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "services_port" field.</summary>
+    public const int ServicesPortFieldNumber = 8;
+    private int servicesPort_;
+    public int ServicesPort {
+      get { return servicesPort_; }
+      set {
+        servicesPort_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as GameServerInfo);
+    }
+
+    public bool Equals(GameServerInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Host != other.Host) return false;
+      if (Port != other.Port) return false;
+      if (ServerId != other.ServerId) return false;
+      if (MaxPlayerCount != other.MaxPlayerCount) return false;
+      if (CurrentPlayerCount != other.CurrentPlayerCount) return false;
+      if (ServicesHost != other.ServicesHost) return false;
+      if (ServicesPort != other.ServicesPort) return false;
+      return true;
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Host.Length != 0) hash ^= Host.GetHashCode();
+      if (Port != 0) hash ^= Port.GetHashCode();
+      if (ServerId != 0) hash ^= ServerId.GetHashCode();
+      if (MaxPlayerCount != 0) hash ^= MaxPlayerCount.GetHashCode();
+      if (CurrentPlayerCount != 0) hash ^= CurrentPlayerCount.GetHashCode();
+      if (ServicesHost.Length != 0) hash ^= ServicesHost.GetHashCode();
+      if (ServicesPort != 0) hash ^= ServicesPort.GetHashCode();
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Host.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Host);
+      }
+      if (Port != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(Port);
+      }
+      if (ServerId != 0) {
+        output.WriteRawTag(32);
+        output.WriteInt32(ServerId);
+      }
+      if (MaxPlayerCount != 0) {
+        output.WriteRawTag(40);
+        output.WriteInt32(MaxPlayerCount);
+      }
+      if (CurrentPlayerCount != 0) {
+        output.WriteRawTag(48);
+        output.WriteInt32(CurrentPlayerCount);
+      }
+      if (ServicesHost.Length != 0) {
+        output.WriteRawTag(58);
+        output.WriteString(ServicesHost);
+      }
+      if (ServicesPort != 0) {
+        output.WriteRawTag(64);
+        output.WriteInt32(ServicesPort);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (Host.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Host);
+      }
+      if (Port != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Port);
+      }
+      if (ServerId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ServerId);
+      }
+      if (MaxPlayerCount != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(MaxPlayerCount);
+      }
+      if (CurrentPlayerCount != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(CurrentPlayerCount);
+      }
+      if (ServicesHost.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ServicesHost);
+      }
+      if (ServicesPort != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ServicesPort);
+      }
+      return size;
+    }
+
+    public void MergeFrom(GameServerInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Host.Length != 0) {
+        Host = other.Host;
+      }
+      if (other.Port != 0) {
+        Port = other.Port;
+      }
+      if (other.ServerId != 0) {
+        ServerId = other.ServerId;
+      }
+      if (other.MaxPlayerCount != 0) {
+        MaxPlayerCount = other.MaxPlayerCount;
+      }
+      if (other.CurrentPlayerCount != 0) {
+        CurrentPlayerCount = other.CurrentPlayerCount;
+      }
+      if (other.ServicesHost.Length != 0) {
+        ServicesHost = other.ServicesHost;
+      }
+      if (other.ServicesPort != 0) {
+        ServicesPort = other.ServicesPort;
+      }
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 18: {
+            Host = input.ReadString();
+            break;
+          }
+          case 24: {
+            Port = input.ReadInt32();
+            break;
+          }
+          case 32: {
+            ServerId = input.ReadInt32();
+            break;
+          }
+          case 40: {
+            MaxPlayerCount = input.ReadInt32();
+            break;
+          }
+          case 48: {
+            CurrentPlayerCount = input.ReadInt32();
+            break;
+          }
+          case 58: {
+            ServicesHost = input.ReadString();
+            break;
+          }
+          case 64: {
+            ServicesPort = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class WearEquip : pb::IMessage<WearEquip> {
+    private static readonly pb::MessageParser<WearEquip> _parser = new pb::MessageParser<WearEquip>(() => new WearEquip());
+    public static pb::MessageParser<WearEquip> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Proto.DataReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public WearEquip() {
+    }
+
+    public WearEquip(WearEquip other) : this() {
+      itemID_ = other.itemID_;
+      gUID_ = other.gUID_;
+      part_ = other.part_;
+    }
+
+    public WearEquip Clone() {
+      return new WearEquip(this);
+    }
+
+    /// <summary>Field number for the "ItemID" field.</summary>
+    public const int ItemIDFieldNumber = 1;
+    private int itemID_;
+    public int ItemID {
+      get { return itemID_; }
+      set {
+        itemID_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "GUID" field.</summary>
+    public const int GUIDFieldNumber = 2;
+    private string gUID_ = "";
+    public string GUID {
+      get { return gUID_; }
+      set {
+        gUID_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "Part" field.</summary>
+    public const int PartFieldNumber = 3;
+    private global::Proto.EquipmentType part_ = global::Proto.EquipmentType.EtNone;
+    public global::Proto.EquipmentType Part {
+      get { return part_; }
+      set {
+        part_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as WearEquip);
+    }
+
+    public bool Equals(WearEquip other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ItemID != other.ItemID) return false;
+      if (GUID != other.GUID) return false;
+      if (Part != other.Part) return false;
+      return true;
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ItemID != 0) hash ^= ItemID.GetHashCode();
+      if (GUID.Length != 0) hash ^= GUID.GetHashCode();
+      if (Part != global::Proto.EquipmentType.EtNone) hash ^= Part.GetHashCode();
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (ItemID != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(ItemID);
+      }
+      if (GUID.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(GUID);
+      }
+      if (Part != global::Proto.EquipmentType.EtNone) {
+        output.WriteRawTag(24);
+        output.WriteEnum((int) Part);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (ItemID != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ItemID);
+      }
+      if (GUID.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(GUID);
+      }
+      if (Part != global::Proto.EquipmentType.EtNone) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Part);
+      }
+      return size;
+    }
+
+    public void MergeFrom(WearEquip other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ItemID != 0) {
+        ItemID = other.ItemID;
+      }
+      if (other.GUID.Length != 0) {
+        GUID = other.GUID;
+      }
+      if (other.Part != global::Proto.EquipmentType.EtNone) {
+        Part = other.Part;
+      }
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            ItemID = input.ReadInt32();
+            break;
+          }
+          case 18: {
+            GUID = input.ReadString();
+            break;
+          }
+          case 24: {
+            Part = (global::Proto.EquipmentType) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class HeroMagic : pb::IMessage<HeroMagic> {
+    private static readonly pb::MessageParser<HeroMagic> _parser = new pb::MessageParser<HeroMagic>(() => new HeroMagic());
+    public static pb::MessageParser<HeroMagic> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Proto.DataReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public HeroMagic() {
+    }
+
+    public HeroMagic(HeroMagic other) : this() {
+      magicKey_ = other.magicKey_;
+      level_ = other.level_;
+    }
+
+    public HeroMagic Clone() {
+      return new HeroMagic(this);
+    }
+
+    /// <summary>Field number for the "MagicKey" field.</summary>
+    public const int MagicKeyFieldNumber = 1;
+    private int magicKey_;
+    public int MagicKey {
+      get { return magicKey_; }
+      set {
+        magicKey_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Level" field.</summary>
+    public const int LevelFieldNumber = 2;
+    private int level_;
+    public int Level {
+      get { return level_; }
+      set {
+        level_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as HeroMagic);
+    }
+
+    public bool Equals(HeroMagic other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (MagicKey != other.MagicKey) return false;
+      if (Level != other.Level) return false;
+      return true;
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (MagicKey != 0) hash ^= MagicKey.GetHashCode();
+      if (Level != 0) hash ^= Level.GetHashCode();
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (MagicKey != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(MagicKey);
+      }
+      if (Level != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(Level);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (MagicKey != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(MagicKey);
+      }
+      if (Level != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Level);
+      }
+      return size;
+    }
+
+    public void MergeFrom(HeroMagic other) {
+      if (other == null) {
+        return;
+      }
+      if (other.MagicKey != 0) {
+        MagicKey = other.MagicKey;
+      }
+      if (other.Level != 0) {
+        Level = other.Level;
+      }
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            MagicKey = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            Level = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString()}")]
   public sealed class DHero : pb::IMessage<DHero> {
@@ -826,6 +1535,852 @@ namespace Proto {
           }
           case 16: {
             MaxSize = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class PlayerServerInfo : pb::IMessage<PlayerServerInfo> {
+    private static readonly pb::MessageParser<PlayerServerInfo> _parser = new pb::MessageParser<PlayerServerInfo>(() => new PlayerServerInfo());
+    public static pb::MessageParser<PlayerServerInfo> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Proto.DataReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public PlayerServerInfo() {
+    }
+
+    public PlayerServerInfo(PlayerServerInfo other) : this() {
+      accountUuid_ = other.accountUuid_;
+      serverID_ = other.serverID_;
+      servicePort_ = other.servicePort_;
+      serviceHost_ = other.serviceHost_;
+    }
+
+    public PlayerServerInfo Clone() {
+      return new PlayerServerInfo(this);
+    }
+
+    /// <summary>Field number for the "AccountUuid" field.</summary>
+    public const int AccountUuidFieldNumber = 1;
+    private string accountUuid_ = "";
+    public string AccountUuid {
+      get { return accountUuid_; }
+      set {
+        accountUuid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "ServerID" field.</summary>
+    public const int ServerIDFieldNumber = 2;
+    private int serverID_;
+    public int ServerID {
+      get { return serverID_; }
+      set {
+        serverID_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ServicePort" field.</summary>
+    public const int ServicePortFieldNumber = 3;
+    private int servicePort_;
+    public int ServicePort {
+      get { return servicePort_; }
+      set {
+        servicePort_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ServiceHost" field.</summary>
+    public const int ServiceHostFieldNumber = 4;
+    private string serviceHost_ = "";
+    public string ServiceHost {
+      get { return serviceHost_; }
+      set {
+        serviceHost_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as PlayerServerInfo);
+    }
+
+    public bool Equals(PlayerServerInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AccountUuid != other.AccountUuid) return false;
+      if (ServerID != other.ServerID) return false;
+      if (ServicePort != other.ServicePort) return false;
+      if (ServiceHost != other.ServiceHost) return false;
+      return true;
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AccountUuid.Length != 0) hash ^= AccountUuid.GetHashCode();
+      if (ServerID != 0) hash ^= ServerID.GetHashCode();
+      if (ServicePort != 0) hash ^= ServicePort.GetHashCode();
+      if (ServiceHost.Length != 0) hash ^= ServiceHost.GetHashCode();
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (AccountUuid.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(AccountUuid);
+      }
+      if (ServerID != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(ServerID);
+      }
+      if (ServicePort != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(ServicePort);
+      }
+      if (ServiceHost.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(ServiceHost);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (AccountUuid.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AccountUuid);
+      }
+      if (ServerID != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ServerID);
+      }
+      if (ServicePort != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ServicePort);
+      }
+      if (ServiceHost.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ServiceHost);
+      }
+      return size;
+    }
+
+    public void MergeFrom(PlayerServerInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AccountUuid.Length != 0) {
+        AccountUuid = other.AccountUuid;
+      }
+      if (other.ServerID != 0) {
+        ServerID = other.ServerID;
+      }
+      if (other.ServicePort != 0) {
+        ServicePort = other.ServicePort;
+      }
+      if (other.ServiceHost.Length != 0) {
+        ServiceHost = other.ServiceHost;
+      }
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 10: {
+            AccountUuid = input.ReadString();
+            break;
+          }
+          case 16: {
+            ServerID = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            ServicePort = input.ReadInt32();
+            break;
+          }
+          case 34: {
+            ServiceHost = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class HeroProperty : pb::IMessage<HeroProperty> {
+    private static readonly pb::MessageParser<HeroProperty> _parser = new pb::MessageParser<HeroProperty>(() => new HeroProperty());
+    public static pb::MessageParser<HeroProperty> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Proto.DataReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public HeroProperty() {
+    }
+
+    public HeroProperty(HeroProperty other) : this() {
+      property_ = other.property_;
+      value_ = other.value_;
+    }
+
+    public HeroProperty Clone() {
+      return new HeroProperty(this);
+    }
+
+    /// <summary>Field number for the "Property" field.</summary>
+    public const int PropertyFieldNumber = 1;
+    private global::Proto.HeroPropertyType property_ = global::Proto.HeroPropertyType.HptNone;
+    public global::Proto.HeroPropertyType Property {
+      get { return property_; }
+      set {
+        property_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Value" field.</summary>
+    public const int ValueFieldNumber = 2;
+    private int value_;
+    public int Value {
+      get { return value_; }
+      set {
+        value_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as HeroProperty);
+    }
+
+    public bool Equals(HeroProperty other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Property != other.Property) return false;
+      if (Value != other.Value) return false;
+      return true;
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Property != global::Proto.HeroPropertyType.HptNone) hash ^= Property.GetHashCode();
+      if (Value != 0) hash ^= Value.GetHashCode();
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Property != global::Proto.HeroPropertyType.HptNone) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Property);
+      }
+      if (Value != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(Value);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (Property != global::Proto.HeroPropertyType.HptNone) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Property);
+      }
+      if (Value != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Value);
+      }
+      return size;
+    }
+
+    public void MergeFrom(HeroProperty other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Property != global::Proto.HeroPropertyType.HptNone) {
+        Property = other.Property;
+      }
+      if (other.Value != 0) {
+        Value = other.Value;
+      }
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            Property = (global::Proto.HeroPropertyType) input.ReadEnum();
+            break;
+          }
+          case 16: {
+            Value = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class HeroMagicData : pb::IMessage<HeroMagicData> {
+    private static readonly pb::MessageParser<HeroMagicData> _parser = new pb::MessageParser<HeroMagicData>(() => new HeroMagicData());
+    public static pb::MessageParser<HeroMagicData> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Proto.DataReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public HeroMagicData() {
+    }
+
+    public HeroMagicData(HeroMagicData other) : this() {
+      cDTime_ = other.cDTime_;
+      magicID_ = other.magicID_;
+      mType_ = other.mType_;
+      mPCost_ = other.mPCost_;
+    }
+
+    public HeroMagicData Clone() {
+      return new HeroMagicData(this);
+    }
+
+    /// <summary>Field number for the "CDTime" field.</summary>
+    public const int CDTimeFieldNumber = 1;
+    private float cDTime_;
+    public float CDTime {
+      get { return cDTime_; }
+      set {
+        cDTime_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "MagicID" field.</summary>
+    public const int MagicIDFieldNumber = 2;
+    private int magicID_;
+    public int MagicID {
+      get { return magicID_; }
+      set {
+        magicID_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "MType" field.</summary>
+    public const int MTypeFieldNumber = 3;
+    private global::Proto.MagicType mType_ = global::Proto.MagicType.MtNormal;
+    public global::Proto.MagicType MType {
+      get { return mType_; }
+      set {
+        mType_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "MPCost" field.</summary>
+    public const int MPCostFieldNumber = 4;
+    private int mPCost_;
+    public int MPCost {
+      get { return mPCost_; }
+      set {
+        mPCost_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as HeroMagicData);
+    }
+
+    public bool Equals(HeroMagicData other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (CDTime != other.CDTime) return false;
+      if (MagicID != other.MagicID) return false;
+      if (MType != other.MType) return false;
+      if (MPCost != other.MPCost) return false;
+      return true;
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (CDTime != 0F) hash ^= CDTime.GetHashCode();
+      if (MagicID != 0) hash ^= MagicID.GetHashCode();
+      if (MType != global::Proto.MagicType.MtNormal) hash ^= MType.GetHashCode();
+      if (MPCost != 0) hash ^= MPCost.GetHashCode();
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (CDTime != 0F) {
+        output.WriteRawTag(13);
+        output.WriteFloat(CDTime);
+      }
+      if (MagicID != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(MagicID);
+      }
+      if (MType != global::Proto.MagicType.MtNormal) {
+        output.WriteRawTag(24);
+        output.WriteEnum((int) MType);
+      }
+      if (MPCost != 0) {
+        output.WriteRawTag(32);
+        output.WriteInt32(MPCost);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (CDTime != 0F) {
+        size += 1 + 4;
+      }
+      if (MagicID != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(MagicID);
+      }
+      if (MType != global::Proto.MagicType.MtNormal) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MType);
+      }
+      if (MPCost != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(MPCost);
+      }
+      return size;
+    }
+
+    public void MergeFrom(HeroMagicData other) {
+      if (other == null) {
+        return;
+      }
+      if (other.CDTime != 0F) {
+        CDTime = other.CDTime;
+      }
+      if (other.MagicID != 0) {
+        MagicID = other.MagicID;
+      }
+      if (other.MType != global::Proto.MagicType.MtNormal) {
+        MType = other.MType;
+      }
+      if (other.MPCost != 0) {
+        MPCost = other.MPCost;
+      }
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 13: {
+            CDTime = input.ReadFloat();
+            break;
+          }
+          case 16: {
+            MagicID = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            MType = (global::Proto.MagicType) input.ReadEnum();
+            break;
+          }
+          case 32: {
+            MPCost = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class ClientConfig : pb::IMessage<ClientConfig> {
+    private static readonly pb::MessageParser<ClientConfig> _parser = new pb::MessageParser<ClientConfig>(() => new ClientConfig());
+    public static pb::MessageParser<ClientConfig> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Proto.DataReflection.Descriptor.MessageTypes[11]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public ClientConfig() {
+    }
+
+    public ClientConfig(ClientConfig other) : this() {
+      loginServerHost_ = other.loginServerHost_;
+      loginServerPort_ = other.loginServerPort_;
+    }
+
+    public ClientConfig Clone() {
+      return new ClientConfig(this);
+    }
+
+    /// <summary>Field number for the "LoginServerHost" field.</summary>
+    public const int LoginServerHostFieldNumber = 1;
+    private string loginServerHost_ = "";
+    public string LoginServerHost {
+      get { return loginServerHost_; }
+      set {
+        loginServerHost_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "LoginServerPort" field.</summary>
+    public const int LoginServerPortFieldNumber = 2;
+    private int loginServerPort_;
+    public int LoginServerPort {
+      get { return loginServerPort_; }
+      set {
+        loginServerPort_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as ClientConfig);
+    }
+
+    public bool Equals(ClientConfig other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (LoginServerHost != other.LoginServerHost) return false;
+      if (LoginServerPort != other.LoginServerPort) return false;
+      return true;
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (LoginServerHost.Length != 0) hash ^= LoginServerHost.GetHashCode();
+      if (LoginServerPort != 0) hash ^= LoginServerPort.GetHashCode();
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (LoginServerHost.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(LoginServerHost);
+      }
+      if (LoginServerPort != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(LoginServerPort);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (LoginServerHost.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(LoginServerHost);
+      }
+      if (LoginServerPort != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(LoginServerPort);
+      }
+      return size;
+    }
+
+    public void MergeFrom(ClientConfig other) {
+      if (other == null) {
+        return;
+      }
+      if (other.LoginServerHost.Length != 0) {
+        LoginServerHost = other.LoginServerHost;
+      }
+      if (other.LoginServerPort != 0) {
+        LoginServerPort = other.LoginServerPort;
+      }
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 10: {
+            LoginServerHost = input.ReadString();
+            break;
+          }
+          case 16: {
+            LoginServerPort = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class BattleServerConfig : pb::IMessage<BattleServerConfig> {
+    private static readonly pb::MessageParser<BattleServerConfig> _parser = new pb::MessageParser<BattleServerConfig>(() => new BattleServerConfig());
+    public static pb::MessageParser<BattleServerConfig> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Proto.DataReflection.Descriptor.MessageTypes[12]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public BattleServerConfig() {
+    }
+
+    public BattleServerConfig(BattleServerConfig other) : this() {
+      level_ = other.level_;
+      maxPlayer_ = other.maxPlayer_;
+      listenPort_ = other.listenPort_;
+      listenHost_ = other.listenHost_;
+      loginServerPort_ = other.loginServerPort_;
+      loginServiceHost_ = other.loginServiceHost_;
+    }
+
+    public BattleServerConfig Clone() {
+      return new BattleServerConfig(this);
+    }
+
+    /// <summary>Field number for the "Level" field.</summary>
+    public const int LevelFieldNumber = 1;
+    private int level_;
+    public int Level {
+      get { return level_; }
+      set {
+        level_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "MaxPlayer" field.</summary>
+    public const int MaxPlayerFieldNumber = 2;
+    private int maxPlayer_;
+    public int MaxPlayer {
+      get { return maxPlayer_; }
+      set {
+        maxPlayer_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ListenPort" field.</summary>
+    public const int ListenPortFieldNumber = 3;
+    private int listenPort_;
+    public int ListenPort {
+      get { return listenPort_; }
+      set {
+        listenPort_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ListenHost" field.</summary>
+    public const int ListenHostFieldNumber = 4;
+    private string listenHost_ = "";
+    public string ListenHost {
+      get { return listenHost_; }
+      set {
+        listenHost_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "LoginServerPort" field.</summary>
+    public const int LoginServerPortFieldNumber = 5;
+    private int loginServerPort_;
+    public int LoginServerPort {
+      get { return loginServerPort_; }
+      set {
+        loginServerPort_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "LoginServiceHost" field.</summary>
+    public const int LoginServiceHostFieldNumber = 6;
+    private string loginServiceHost_ = "";
+    public string LoginServiceHost {
+      get { return loginServiceHost_; }
+      set {
+        loginServiceHost_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as BattleServerConfig);
+    }
+
+    public bool Equals(BattleServerConfig other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Level != other.Level) return false;
+      if (MaxPlayer != other.MaxPlayer) return false;
+      if (ListenPort != other.ListenPort) return false;
+      if (ListenHost != other.ListenHost) return false;
+      if (LoginServerPort != other.LoginServerPort) return false;
+      if (LoginServiceHost != other.LoginServiceHost) return false;
+      return true;
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Level != 0) hash ^= Level.GetHashCode();
+      if (MaxPlayer != 0) hash ^= MaxPlayer.GetHashCode();
+      if (ListenPort != 0) hash ^= ListenPort.GetHashCode();
+      if (ListenHost.Length != 0) hash ^= ListenHost.GetHashCode();
+      if (LoginServerPort != 0) hash ^= LoginServerPort.GetHashCode();
+      if (LoginServiceHost.Length != 0) hash ^= LoginServiceHost.GetHashCode();
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Level != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(Level);
+      }
+      if (MaxPlayer != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(MaxPlayer);
+      }
+      if (ListenPort != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(ListenPort);
+      }
+      if (ListenHost.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(ListenHost);
+      }
+      if (LoginServerPort != 0) {
+        output.WriteRawTag(40);
+        output.WriteInt32(LoginServerPort);
+      }
+      if (LoginServiceHost.Length != 0) {
+        output.WriteRawTag(50);
+        output.WriteString(LoginServiceHost);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (Level != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Level);
+      }
+      if (MaxPlayer != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(MaxPlayer);
+      }
+      if (ListenPort != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ListenPort);
+      }
+      if (ListenHost.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ListenHost);
+      }
+      if (LoginServerPort != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(LoginServerPort);
+      }
+      if (LoginServiceHost.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(LoginServiceHost);
+      }
+      return size;
+    }
+
+    public void MergeFrom(BattleServerConfig other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Level != 0) {
+        Level = other.Level;
+      }
+      if (other.MaxPlayer != 0) {
+        MaxPlayer = other.MaxPlayer;
+      }
+      if (other.ListenPort != 0) {
+        ListenPort = other.ListenPort;
+      }
+      if (other.ListenHost.Length != 0) {
+        ListenHost = other.ListenHost;
+      }
+      if (other.LoginServerPort != 0) {
+        LoginServerPort = other.LoginServerPort;
+      }
+      if (other.LoginServiceHost.Length != 0) {
+        LoginServiceHost = other.LoginServiceHost;
+      }
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            Level = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            MaxPlayer = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            ListenPort = input.ReadInt32();
+            break;
+          }
+          case 34: {
+            ListenHost = input.ReadString();
+            break;
+          }
+          case 40: {
+            LoginServerPort = input.ReadInt32();
+            break;
+          }
+          case 50: {
+            LoginServiceHost = input.ReadString();
             break;
           }
         }

@@ -11,7 +11,7 @@ namespace Proto {
     public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
       // The index is this message's position among the top-level messages of the GateServer
       // descriptor. Reordering messages in the schema changes it.
-      get { return global::Proto.GateServerReflection.Descriptor.MessageTypes[24]; }
+      get { return global::Proto.GateServerReflection.Descriptor.MessageTypes[6]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -104,7 +104,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-      get { return global::Proto.GateServerReflection.Descriptor.MessageTypes[25]; }
+      get { return global::Proto.GateServerReflection.Descriptor.MessageTypes[7]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -472,7 +472,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-      get { return global::Proto.GateServerReflection.Descriptor.MessageTypes[26]; }
+      get { return global::Proto.GateServerReflection.Descriptor.MessageTypes[8]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -619,7 +619,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-      get { return global::Proto.GateServerReflection.Descriptor.MessageTypes[27]; }
+      get { return global::Proto.GateServerReflection.Descriptor.MessageTypes[9]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
